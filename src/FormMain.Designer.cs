@@ -62,12 +62,12 @@ namespace Panel
             this.comboBoxPort.FormattingEnabled = true;
             this.comboBoxPort.Location = new System.Drawing.Point(56, 11);
             this.comboBoxPort.Name = "comboBoxPort";
-            this.comboBoxPort.Size = new System.Drawing.Size(68, 21);
+            this.comboBoxPort.Size = new System.Drawing.Size(110, 21);
             this.comboBoxPort.TabIndex = 1;
             // 
             // buttonRead
             // 
-            this.buttonRead.Location = new System.Drawing.Point(130, 10);
+            this.buttonRead.Location = new System.Drawing.Point(172, 10);
             this.buttonRead.Name = "buttonRead";
             this.buttonRead.Size = new System.Drawing.Size(80, 23);
             this.buttonRead.TabIndex = 2;
@@ -77,7 +77,7 @@ namespace Panel
             // 
             // buttonWrite
             // 
-            this.buttonWrite.Location = new System.Drawing.Point(216, 10);
+            this.buttonWrite.Location = new System.Drawing.Point(258, 10);
             this.buttonWrite.Name = "buttonWrite";
             this.buttonWrite.Size = new System.Drawing.Size(90, 23);
             this.buttonWrite.TabIndex = 3;
@@ -87,7 +87,7 @@ namespace Panel
             // 
             // buttonOpen
             // 
-            this.buttonOpen.Location = new System.Drawing.Point(312, 10);
+            this.buttonOpen.Location = new System.Drawing.Point(354, 10);
             this.buttonOpen.Name = "buttonOpen";
             this.buttonOpen.Size = new System.Drawing.Size(80, 23);
             this.buttonOpen.TabIndex = 4;
@@ -97,7 +97,7 @@ namespace Panel
             // 
             // buttonSave
             // 
-            this.buttonSave.Location = new System.Drawing.Point(398, 10);
+            this.buttonSave.Location = new System.Drawing.Point(440, 10);
             this.buttonSave.Name = "buttonSave";
             this.buttonSave.Size = new System.Drawing.Size(90, 23);
             this.buttonSave.TabIndex = 5;
@@ -107,7 +107,7 @@ namespace Panel
             // 
             // buttonErrors
             // 
-            this.buttonErrors.Location = new System.Drawing.Point(494, 10);
+            this.buttonErrors.Location = new System.Drawing.Point(536, 10);
             this.buttonErrors.Name = "buttonErrors";
             this.buttonErrors.Size = new System.Drawing.Size(110, 23);
             this.buttonErrors.TabIndex = 6;
@@ -118,7 +118,7 @@ namespace Panel
             // labelVersion
             // 
             this.labelVersion.AutoSize = true;
-            this.labelVersion.Location = new System.Drawing.Point(620, 15);
+            this.labelVersion.Location = new System.Drawing.Point(662, 15);
             this.labelVersion.Name = "labelVersion";
             this.labelVersion.Size = new System.Drawing.Size(0, 13);
             this.labelVersion.TabIndex = 7;

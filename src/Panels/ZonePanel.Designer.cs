@@ -58,7 +58,7 @@ namespace Panel.Panels
             this.groupBoxPhones.Controls.Add(this.checkedListBoxPhones);
             this.groupBoxPhones.Location = new System.Drawing.Point(499, 245);
             this.groupBoxPhones.Name = "groupBoxPhones";
-            this.groupBoxPhones.Size = new System.Drawing.Size(255, 270);
+            this.groupBoxPhones.Size = new System.Drawing.Size(255, 230);
             this.groupBoxPhones.TabIndex = 1;
             this.groupBoxPhones.TabStop = false;
             this.groupBoxPhones.Text = "ENVIAR SMS A";
@@ -69,7 +69,7 @@ namespace Panel.Panels
             this.checkedListBoxPhones.FormattingEnabled = true;
             this.checkedListBoxPhones.Location = new System.Drawing.Point(6, 19);
             this.checkedListBoxPhones.Name = "checkedListBoxPhones";
-            this.checkedListBoxPhones.Size = new System.Drawing.Size(243, 244);
+            this.checkedListBoxPhones.Size = new System.Drawing.Size(243, 199);
             this.checkedListBoxPhones.TabIndex = 0;
             // 
             // ZonePanel
@@ -79,7 +79,7 @@ namespace Panel.Panels
             this.Controls.Add(this.groupBoxPhones);
             this.Controls.Add(this.groupBoxRelays);
             this.Name = "ZonePanel";
-            this.Size = new System.Drawing.Size(868, 520);
+            this.Size = new System.Drawing.Size(868, 480);
             this.groupBoxRelays.ResumeLayout(false);
             this.groupBoxPhones.ResumeLayout(false);
             this.ResumeLayout(false);
