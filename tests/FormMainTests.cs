@@ -74,10 +74,11 @@ namespace Tests
         public void aPortThatIsNotThereIsReported()
         {
             Reflect.get<ComboBox>(form, "comboBoxPort").Text = "/dev/ttyNOTHERE";
-            Exception e = Assert.Throws<Exception>(() => form.readDevice());
-            Assert.Equal("NO SE PUDO ABRIR EL COM SELECCIONADO", e.Message);
-            e = Assert.Throws<Exception>(() => form.writeDevice());
-            Assert.Equal("NO SE PUDO ABRIR EL COM SELECCIONADO", e.Message);
+            foreach (string button in new[] { "buttonRead_Click", "buttonWrite_Click", "buttonErrors_Click" })
+            {
+                Assert.Equal(new[] { "NO SE PUDO ABRIR EL COM SELECCIONADO" },
+                    Reflect.messagesOf(() => Reflect.call(form, button, form, EventArgs.Empty)));
+            }
         }
     }
 }

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace Tests
 {
@@ -36,6 +39,32 @@ namespace Tests
             {
                 throw e.InnerException;
             }
+        }
+    
+        /// <summary>
+        /// Runs the action, answering each message box it shows, and returns their texts.
+        /// </summary>
+        public static List<string> messagesOf(Action action)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        // Mono's message box keeps its text here.
+                        messages.Add(get<string>(form, "msgbox_text").Trim());
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return messages;
         }
     }
 }

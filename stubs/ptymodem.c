@@ -1,0 +1,38 @@
+/*
+ * Stand-in for a serial port's modem lines, loaded with LD_PRELOAD.
+ *
+ * The device's stand-in is reached through a pseudo-terminal, which has no RTS, DTR or other
+ * modem lines: the kernel answers their ioctls with ENOTTY, and Mono's SerialPort.Open fails on
+ * that. Here those four ioctls succeed instead (with no line set), and every other call is passed
+ * on as it is.
+ */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, void *);
+    va_list args;
+    void *arg;
+    int result;
+
+    va_start(args, request);
+    arg = va_arg(args, void *);
+    va_end(args);
+
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, void *))dlsym(RTLD_NEXT, "ioctl");
+
+    result = real_ioctl(fd, request, arg);
+    if (result == -1 && errno == ENOTTY &&
+        (request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC))
+    {
+        if (request == TIOCMGET)
+            *(int *)arg = 0;
+        return 0;
+    }
+    return result;
+}
