@@ -145,6 +145,7 @@ namespace Panel
             // 
             // phonebookPanel
             // 
+            this.phonebookPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.phonebookPanel.Location = new System.Drawing.Point(3, 3);
             this.phonebookPanel.Name = "phonebookPanel";
             this.phonebookPanel.Size = new System.Drawing.Size(876, 524);
@@ -162,6 +163,7 @@ namespace Panel
             // 
             // rfDevicesPanel
             // 
+            this.rfDevicesPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.rfDevicesPanel.Location = new System.Drawing.Point(3, 3);
             this.rfDevicesPanel.Name = "rfDevicesPanel";
             this.rfDevicesPanel.Size = new System.Drawing.Size(868, 498);

@@ -26,6 +26,7 @@ namespace Panel
             {
                 WiredZonePanel wiredZonePanel = new WiredZonePanel();
                 wiredZonePanel.zoneNum = i;
+                wiredZonePanel.Dock = DockStyle.Fill;
                 TabPage tabPage = new TabPage("Zona " + (i + 1));
                 tabPage.Controls.Add(wiredZonePanel);
                 tabControl.TabPages.Add(tabPage);

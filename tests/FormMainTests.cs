@@ -71,6 +71,17 @@ namespace Tests
         }
 
         [Fact]
+        public void panelsShowTheirFarControlsInsideTheirTabs()
+        {
+            form.Show();
+            RFDevicesPanel rf = Reflect.get<RFDevicesPanel>(form, "rfDevicesPanel");
+            PhonebookPanel phonebook = Reflect.get<PhonebookPanel>(form, "phonebookPanel");
+            Assert.True(rf.ClientRectangle.Contains(Reflect.get<Button>(rf, "buttonDelAll").Bounds));
+            foreach (string name in new[] { "vScrollBar1", "checkBoxUsePassword" })
+                Assert.True(phonebook.ClientRectangle.Contains(Reflect.get<Control>(phonebook, name).Bounds), name);
+        }
+
+        [Fact]
         public void aPortThatIsNotThereIsReported()
         {
             Reflect.get<ComboBox>(form, "comboBoxPort").Text = "/dev/ttyNOTHERE";
