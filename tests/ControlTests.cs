@@ -45,6 +45,13 @@ namespace Tests
             Assert.Equal(9999999999, box.Value);
             box.Text = "0070";
             Assert.Equal("70", box.Text);
+            box.Text = "123456789012345678901";
+            Assert.Equal(9999999999, box.Value);
+
+            int changes = 0;
+            box.TextChanged += (sender, e) => changes++;
+            box.Text = "42";
+            Assert.NotEqual(0, changes);
         }
 
         [Fact]
@@ -61,6 +68,13 @@ namespace Tests
             Assert.Equal("+5491112345678", phone.Text);
             phone.Text = "+54 911";
             Assert.Equal("", phone.Text);
+
+            int changes = 0;
+            ascii.TextChanged += (sender, e) => changes++;
+            phone.TextChanged += (sender, e) => changes += 100;
+            ascii.Text = "ZONA 2";
+            phone.Text = "+549";
+            Assert.Equal(101, changes);
         }
 
         [Fact]

@@ -189,6 +189,13 @@ namespace Tests
             panel.loadConfig(conf);
             Assert.Equal(1, mode.SelectedIndex);
             Assert.False(positive.Enabled);
+
+            mode.SelectedIndex = 2;
+            panel.saveConfig(conf);
+            mode.SelectedIndex = 0;
+            panel.saveConfig(conf);
+            panel.loadConfig(conf);
+            Assert.Equal(0, mode.SelectedIndex);
         }
 
         [Fact]

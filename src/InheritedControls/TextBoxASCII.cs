@@ -35,6 +35,8 @@ namespace Panel.InheritedControls
                     break;
                 }
             }
+
+            base.OnTextChanged(e);
         }
     }
 }

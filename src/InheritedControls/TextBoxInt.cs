@@ -24,11 +24,12 @@ namespace Panel.InheritedControls
         {
             get 
             {
-                // Empty text reads as 0.
+                // Empty text reads as 0, and digits too many for a long read as max.
                 if(this.Text == "")
                     return 0;
 
-                return Convert.ToInt64(this.Text);
+                long value;
+                return Int64.TryParse(this.Text, out value) ? value : max;
             }
             set { this.Text = value.ToString(); }
         }
@@ -79,12 +80,14 @@ namespace Panel.InheritedControls
                 {
                     // The round trip strips leading zeros ("007" becomes "7"). Replacing Text
                     // moves the caret, so it is put back after a lone digit.
-                    this.Text = Convert.ToString(Convert.ToInt64(this.Text));
+                    this.Text = Convert.ToString(Value);
 
                     if (this.Text.Length == 1)
                         this.Select(1, 0);
                 }
             }
+
+            base.OnTextChanged(e);
         }
     }
 }

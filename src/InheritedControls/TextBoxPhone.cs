@@ -36,6 +36,8 @@ namespace Panel.InheritedControls
                     break;
                 }
             }
+
+            base.OnTextChanged(e);
         }
     }
 }

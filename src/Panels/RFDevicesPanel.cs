@@ -221,7 +221,7 @@ namespace Panel.Panels
 
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            try { new FormRfAdd(this).ShowDialog(); }
+            try { using (FormRfAdd formRfAdd = new FormRfAdd(this)) formRfAdd.ShowDialog(); }
             catch (Exception ex) { MessageBox.Show("\n           " + ex.Message + "           \n"); }
         }
 
@@ -232,6 +232,7 @@ namespace Panel.Panels
             {
                 FormRfFind formRfFind = new FormRfFind();
                 formRfFind.ShowDialog();
+                formRfFind.Dispose();
                 // A zero ID is not searched for.
                 if (formRfFind.rfDeviceId != 0)
                 {

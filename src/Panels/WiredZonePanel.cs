@@ -34,12 +34,16 @@ namespace Panel.Panels
 
         public new void saveConfig(TangoConfig conf)
         {
-            // Index 2 is stored only as the toggle flag. Indexes 0 and 1 are written to edge.
+            // Index 2 is stored only as the toggle flag. Indexes 0 and 1 clear it and are written
+            // to edge.
             saveConfig(conf.wiredZone[zoneNum]);
             if(comboBoxTriggerMode.SelectedIndex == 2)
                 conf.wiredZone[zoneNum].toggle = true;
             else
+            {
+                conf.wiredZone[zoneNum].toggle = false;
                 conf.wiredZone[zoneNum].edge = comboBoxTriggerMode.SelectedIndex;
+            }
             conf.wiredZone[zoneNum].pulseWidth = tangoTimeControlPulseWidth.Time;
             conf.wiredZone[zoneNum].delay = tangoTimeControlDelay.Time;
             conf.wiredZone[zoneNum].sms[0] = textBoxSMSPositive.Text;
