@@ -55,7 +55,7 @@ namespace Panel
                 var hash = MD5.Create().ComputeHash(block);
                 var directory = Environment.GetEnvironmentVariable("TEMP") + "\\";
 
-                for (var i = 0x0; i < hash.Length; i++)
+                for (var i = 0; i < hash.Length; i++)
                     directory += string.Format("{0:X2}", hash[i]);
 
                 directory += "\\" + assemblyName;
